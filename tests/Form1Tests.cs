@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using VB2005サンプルNonLinear;
+using VB2005サンプルNonLinear.My;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -26,6 +27,10 @@ namespace NonLinear.Tests
 
 		public void Dispose()
 		{
+			foreach (Form2 result in Application.OpenForms.OfType<Form2>().ToList())
+			{
+				result.Close();
+			}
 			Environment.CurrentDirectory = this.oldFolder;
 			Directory.Delete(this.folder, true);
 		}
@@ -65,6 +70,15 @@ namespace NonLinear.Tests
 				timer.Dispose();
 			}
 			return titles;
+		}
+
+		// Types the equation and the bounds and presses 実行; returns the titles of the message boxes.
+		private static List<string> Solve(Form1 form, string equation, string lower, string upper)
+		{
+			form.ComboBox1.Text = equation;
+			form.TextBox2.Text = lower;
+			form.TextBox1.Text = upper;
+			return Answering(DialogResult.OK, form.Button1.PerformClick);
 		}
 
 		[Fact]
@@ -113,6 +127,47 @@ namespace NonLinear.Tests
 			Answering(DialogResult.Yes, form.Button2.PerformClick);
 			form.Close();
 			Assert.Equal(new[] { "sin(x)" }, File.ReadAllLines("VBEquation.txt"));
+		}
+
+		[Fact]
+		public void SolveShowsTheRootsAndAddsANewEquationOnce()
+		{
+			using (Form1 form = Start())
+			{
+				Assert.Empty(Solve(form, "x^2-2", "0", "10"));
+				Form2 result = MyProject.Forms.Form2;
+				Assert.True(result.Visible);
+				Assert.Equal("x^2-2=0", result.Label3.Text);
+				Assert.Equal("・復帰コード ： 0  （正常終了）", result.Label5.Text);
+				Assert.Equal("・解　の　数 ： 1", result.Label6.Text);
+				Assert.Equal(Math.Sqrt(2.0), Form1.Brent_VB2(0), 9);
+
+				result.Close();
+				Assert.Empty(Solve(form, "x^2-2", "0", "10"));
+				Assert.True(MyProject.Forms.Form2.Visible);
+				Assert.Equal(new object[] { "x^2-2" }, form.ComboBox1.Items.Cast<object>());
+			}
+		}
+
+		[Fact]
+		public void SolveReportsPolesNoRootsAndUnreadableEquations()
+		{
+			using (Form1 form = Start())
+			{
+				Assert.Empty(Solve(form, "tan(x)", "-2", "2"));
+				Assert.Equal("・復帰コード ： 1 （警告的終了）", MyProject.Forms.Form2.Label5.Text);
+				Assert.Equal("・解　の　数 ： 1", MyProject.Forms.Form2.Label6.Text);
+				Assert.Equal(0.0, Form1.Brent_VB2(0), 9);
+
+				Assert.Equal(new[] { "解の数が０" }, Solve(form, "x^2+1", "-10", "10"));
+				Assert.True(MyProject.Forms.Form2.Visible);
+				Assert.Equal("・解　の　数 ： 0", MyProject.Forms.Form2.Label6.Text);
+
+				MyProject.Forms.Form2.Close();
+				Assert.Empty(Solve(form, "x^^2", "-10", "10"));
+				Assert.Empty(Application.OpenForms.OfType<Form2>());
+				Assert.Equal(new object[] { "tan(x)", "x^2+1" }, form.ComboBox1.Items.Cast<object>());
+			}
 		}
 	}
 }
