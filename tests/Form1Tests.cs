@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using VB2005サンプルNonLinear;
 using VB2005サンプルNonLinear.My;
@@ -168,6 +169,19 @@ namespace NonLinear.Tests
 				Assert.Empty(Application.OpenForms.OfType<Form2>());
 				Assert.Equal(new object[] { "tan(x)", "x^2+1" }, form.ComboBox1.Items.Cast<object>());
 			}
+		}
+
+		[Fact]
+		public void HelpRunsAndItsFileIsBuiltBesideTheProgram()
+		{
+			using (Form1 form = Start())
+			{
+				// Mono opens the file with chmsee or $MONO_HELP_VIEWER, and says so in a message box
+				// where there is none.
+				Answering(DialogResult.OK, form.ヘルプHToolStripMenuItem.PerformClick);
+			}
+			string help = Path.Combine(Path.GetDirectoryName(typeof(Form1).Assembly.Location), "非線形方程式の解.chm");
+			Assert.Equal("ITSF", Encoding.ASCII.GetString(File.ReadAllBytes(help), 0, 4));
 		}
 	}
 }
