@@ -8,8 +8,6 @@ using VB2005サンプルNonLinear;
 using VB2005サンプルNonLinear.My;
 using Xunit;
 
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace NonLinear.Tests
 {
 	// Form1 as the program joins it: shown (Load), its buttons clicked, closed. Each test works in a

@@ -47,7 +47,7 @@ int Brent_VB1(char *MJ, double XL, double XH, double Y, double Z, int *PNUM)
 	void *evaluator = evaluator_create(MJ);
 	char **used;
 	int nused, i, k, rc = 0;
-	double fa, fb, xa, xb, r;
+	double fa, fb, fr, xa, xb, r;
 
 	count = 0;
 	*PNUM = 0;
@@ -78,7 +78,8 @@ int Brent_VB1(char *MJ, double XL, double XH, double Y, double Z, int *PNUM)
 		fb = f(xb, evaluator);
 		if ((fa < 0.0 && fb > 0.0) || (fa > 0.0 && fb < 0.0)) {
 			r = brent(evaluator, xa, xb);
-			if (fabs(f(r, evaluator)) < fabs(fa) && fabs(f(r, evaluator)) < fabs(fb))
+			fr = fabs(f(r, evaluator));
+			if (fr < fabs(fa) && fr < fabs(fb))
 				roots[count++] = r;
 			else
 				rc = 1;
