@@ -124,9 +124,9 @@ namespace VB2005サンプルNonLinear
 			this.ComboBox1.Text += "\0";
 			string text = this.ComboBox1.Text;
 			this.RCODE = Form1.Brent_VB1(ref text, this.XL, this.XH, this.Y, this.Z, ref this.PNUM);
-			// The text is copied back from the by-ref buffer, so the terminator added above ends
-			// up in the combo box text and in any history entry added below.
-			this.ComboBox1.Text = text;
+			// The text is copied back from the by-ref buffer without the terminator added above, so
+			// the combo box text and any history entry added below keep the equation as typed.
+			this.ComboBox1.Text = text.TrimEnd('\0');
 			checked
 			{
 				// Return codes up to 99 show results: 0 is reported as normal end and 1 to 99 as a
@@ -163,7 +163,12 @@ namespace VB2005サンプルNonLinear
 					My.MyProject.Forms.Form2.Width = (int)this.wd;
 					My.MyProject.Forms.Form2.Height = this.ht + 62;
 					Bitmap bitmap = new Bitmap(My.MyProject.Forms.Form2.Width, My.MyProject.Forms.Form2.Height);
+					Image oldImage = My.MyProject.Forms.Form2.BackgroundImage;
 					My.MyProject.Forms.Form2.BackgroundImage = bitmap;
+					if (oldImage != null)
+					{
+						oldImage.Dispose();
+					}
 					Graphics graphics = Graphics.FromImage(My.MyProject.Forms.Form2.BackgroundImage);
 					graphics.FillRectangle(Brushes.WhiteSmoke, (float)(My.MyProject.Forms.Form2.Label1.Left - 2), (float)(My.MyProject.Forms.Form2.Label1.Bottom + 2), (float)(checked(My.MyProject.Forms.Form2.Label2.Right - My.MyProject.Forms.Form2.Label1.Left + 2)), 2f);
 					graphics.FillRectangle(Brushes.LightGreen, (float)(My.MyProject.Forms.Form2.Label4.Left + 12), (float)(My.MyProject.Forms.Form2.Label4.Bottom + 6), 174f, (float)((this.PNUM - 1) * 15 + 83));
@@ -208,6 +213,7 @@ namespace VB2005サンプルNonLinear
 						graphics.DrawString(this.Fans, this.FontObj, Brushes.Red, (float)(My.MyProject.Forms.Form2.Label7.Left + 30), (float)(My.MyProject.Forms.Form2.Label7.Bottom + 4 + (int)(this.i * 15)));
 						this.i += 1;
 					}
+					graphics.Dispose();
 					this.i = 0;
 					short num3 = (short)(this.ComboBox1.Items.Count - 1);
 					// A linear search for the exact text with a case-sensitive compare; if the
@@ -231,7 +237,7 @@ namespace VB2005サンプルNonLinear
 					if (this.PNUM == 0)
 					{
 						this.msg = "解の下限値、上限値を変更するか方程式に解が存在するかどうかを調べて下さい。";
-						this.style = MsgBoxStyle.Critical | MsgBoxStyle.Question | MsgBoxStyle.DefaultButton2;
+						this.style = MsgBoxStyle.Critical | MsgBoxStyle.DefaultButton2;
 						this.title = "解の数が０";
 						Interaction.MsgBox(this.msg, this.style, this.title);
 						return;
