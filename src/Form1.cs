@@ -1,10 +1,8 @@
 using System;
 using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
 using System.ComponentModel;
 using System.Drawing;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 
@@ -73,8 +71,8 @@ namespace VB2005サンプルNonLinear
 			this.wd = checked((short)Screen.PrimaryScreen.Bounds.Width);
 			// The form is centered and then moved 160 pixels up and left, leaving space for the
 			// result window placed at its lower right.
-			base.Left = checked((int)Math.Round((double)(this.wd - base.Width) / 2.0 - 160.0));
-			base.Top = checked((int)Math.Round((double)(this.ht - base.Height) / 2.0 - 160.0));
+			base.Left = checked((int)Math.Round((this.wd - base.Width) / 2.0 - 160.0));
+			base.Top = checked((int)Math.Round((this.ht - base.Height) / 2.0 - 160.0));
 			this.XL = -10.0;
 			this.XH = 10.0;
 			this.Y = 0.0;
@@ -160,7 +158,7 @@ namespace VB2005サンプルNonLinear
 					// Each root takes 15 pixels of height; for example PNUM = 3 adds 30 pixels
 					// below Label7, and PNUM = 0 subtracts 15.
 					this.ht = (short)(My.MyProject.Forms.Form2.Label7.Bottom + 4 + (this.PNUM - 1) * 15);
-					My.MyProject.Forms.Form2.Width = (int)this.wd;
+					My.MyProject.Forms.Form2.Width = this.wd;
 					My.MyProject.Forms.Form2.Height = this.ht + 62;
 					Bitmap bitmap = new Bitmap(My.MyProject.Forms.Form2.Width, My.MyProject.Forms.Form2.Height);
 					Image oldImage = My.MyProject.Forms.Form2.BackgroundImage;
@@ -170,8 +168,8 @@ namespace VB2005サンプルNonLinear
 						oldImage.Dispose();
 					}
 					Graphics graphics = Graphics.FromImage(My.MyProject.Forms.Form2.BackgroundImage);
-					graphics.FillRectangle(Brushes.WhiteSmoke, (float)(My.MyProject.Forms.Form2.Label1.Left - 2), (float)(My.MyProject.Forms.Form2.Label1.Bottom + 2), (float)(checked(My.MyProject.Forms.Form2.Label2.Right - My.MyProject.Forms.Form2.Label1.Left + 2)), 2f);
-					graphics.FillRectangle(Brushes.LightGreen, (float)(My.MyProject.Forms.Form2.Label4.Left + 12), (float)(My.MyProject.Forms.Form2.Label4.Bottom + 6), 174f, (float)((this.PNUM - 1) * 15 + 83));
+					graphics.FillRectangle(Brushes.WhiteSmoke, My.MyProject.Forms.Form2.Label1.Left - 2, My.MyProject.Forms.Form2.Label1.Bottom + 2, My.MyProject.Forms.Form2.Label2.Right - My.MyProject.Forms.Form2.Label1.Left + 2, 2f);
+					graphics.FillRectangle(Brushes.LightGreen, My.MyProject.Forms.Form2.Label4.Left + 12, My.MyProject.Forms.Form2.Label4.Bottom + 6, 174f, (this.PNUM - 1) * 15 + 83);
 					this.i = 0;
 					// Roots are fetched by zero-based index from the native side after Brent_VB1
 					// has stored them; with PNUM = 0 this loop never runs.
@@ -210,7 +208,7 @@ namespace VB2005サンプルNonLinear
 						{
 							this.Fans = Strings.Space(1) + this.Fans;
 						}
-						graphics.DrawString(this.Fans, this.FontObj, Brushes.Red, (float)(My.MyProject.Forms.Form2.Label7.Left + 30), (float)(My.MyProject.Forms.Form2.Label7.Bottom + 4 + (int)(this.i * 15)));
+						graphics.DrawString(this.Fans, this.FontObj, Brushes.Red, My.MyProject.Forms.Form2.Label7.Left + 30, My.MyProject.Forms.Form2.Label7.Bottom + 4 + this.i * 15);
 						this.i += 1;
 					}
 					graphics.Dispose();
@@ -220,7 +218,7 @@ namespace VB2005サンプルNonLinear
 					// loop runs to the end, i equals Count and the equation is new.
 					while (this.i <= num3)
 					{
-						if (Operators.CompareString(this.ComboBox1.Text, this.ComboBox1.Items[(int)this.i].ToString(), false) == 0)
+						if (this.ComboBox1.Text == this.ComboBox1.Items[this.i].ToString())
 						{
 							break;
 						}
@@ -272,7 +270,7 @@ namespace VB2005サンプルNonLinear
 				{
 					return;
 				}
-				this.ComboBox1.Items.Remove(RuntimeHelpers.GetObjectValue(this.ComboBox1.SelectedItem));
+				this.ComboBox1.Items.Remove(this.ComboBox1.SelectedItem);
 			}
 		}
 
@@ -300,7 +298,7 @@ namespace VB2005サンプルNonLinear
 						short num = (short)(this.ComboBox1.Items.Count - 1);
 						while (this.i <= num)
 						{
-							streamWriter.WriteLine(this.ComboBox1.Items[(int)this.i].ToString());
+							streamWriter.WriteLine(this.ComboBox1.Items[this.i].ToString());
 							this.i += 1;
 						}
 						streamWriter.Close();
