@@ -82,35 +82,24 @@ namespace VB2005サンプルNonLinear
 			// preselected; a missing file leaves the list empty.
 			if (File.Exists(EquTxt))
 			{
-				StreamReader streamReader = File.OpenText(EquTxt);
-				checked
+				using (StreamReader streamReader = File.OpenText(EquTxt))
 				{
-					try
+					while (true)
 					{
-						while (true)
+						this.Buf = streamReader.ReadLine();
+						if (this.Buf == null)
 						{
-							this.Buf = streamReader.ReadLine();
-							if (this.Buf == null)
-							{
-								break;
-							}
-							this.ComboBox1.Items.Add(this.Buf);
-							if (this.ComboBox1.Items.Count == 1)
-							{
-								this.ComboBox1.Text = this.Buf;
-							}
+							break;
 						}
-						streamReader.Close();
-					}
-					finally
-					{
-						if (streamReader != null)
+						this.ComboBox1.Items.Add(this.Buf);
+						if (this.ComboBox1.Items.Count == 1)
 						{
-							((IDisposable)streamReader).Dispose();
+							this.ComboBox1.Text = this.Buf;
 						}
 					}
-					this.ComboBox1.Select();
+					streamReader.Close();
 				}
+				this.ComboBox1.Select();
 			}
 		}
 
@@ -289,10 +278,9 @@ namespace VB2005サンプルNonLinear
 			// An empty list leaves the old history file untouched rather than clearing it.
 			if (this.ComboBox1.Items.Count != 0)
 			{
-				StreamWriter streamWriter = new StreamWriter(EquTxt);
-				checked
+				using (StreamWriter streamWriter = new StreamWriter(EquTxt))
 				{
-					try
+					checked
 					{
 						this.i = 0;
 						short num = (short)(this.ComboBox1.Items.Count - 1);
@@ -302,13 +290,6 @@ namespace VB2005サンプルNonLinear
 							this.i += 1;
 						}
 						streamWriter.Close();
-					}
-					finally
-					{
-						if (streamWriter != null)
-						{
-							((IDisposable)streamWriter).Dispose();
-						}
 					}
 				}
 			}
