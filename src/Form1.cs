@@ -162,8 +162,8 @@ namespace VB2005サンプルNonLinear
 					this.i = 0;
 					// Roots are fetched by zero-based index from the native side after Brent_VB1
 					// has stored them; with PNUM = 0 this loop never runs.
-					short num = (short)(this.PNUM - 1);
-					while (this.i <= num)
+					short lastRootIndex = (short)(this.PNUM - 1);
+					while (this.i <= lastRootIndex)
 					{
 						this.ANSW = Form1.Brent_VB2(this.i);
 						this.ans = "";
@@ -202,10 +202,10 @@ namespace VB2005サンプルNonLinear
 					}
 					graphics.Dispose();
 					this.i = 0;
-					short num3 = (short)(this.ComboBox1.Items.Count - 1);
+					short lastItemIndex = (short)(this.ComboBox1.Items.Count - 1);
 					// A linear search for the exact text with a case-sensitive compare; if the
 					// loop runs to the end, i equals Count and the equation is new.
-					while (this.i <= num3)
+					while (this.i <= lastItemIndex)
 					{
 						if (this.ComboBox1.Text == this.ComboBox1.Items[this.i].ToString())
 						{
@@ -283,8 +283,8 @@ namespace VB2005サンプルNonLinear
 					checked
 					{
 						this.i = 0;
-						short num = (short)(this.ComboBox1.Items.Count - 1);
-						while (this.i <= num)
+						short lastItemIndex = (short)(this.ComboBox1.Items.Count - 1);
+						while (this.i <= lastItemIndex)
 						{
 							streamWriter.WriteLine(this.ComboBox1.Items[this.i].ToString());
 							this.i += 1;
